@@ -107,6 +107,7 @@ public class dataTarget : MonoBehaviour
 				// The delegate reads SoundChanges.bilang when the button is clicked, not when the
 				// listener is added. Changing the recording choice after the target is recognised
 				// therefore still takes effect on the next click.
+				ButtonAction.GetComponent<Button>().onClick.RemoveAllListeners();
 				ButtonAction.GetComponent<Button>().onClick.AddListener(delegate { 
 					// Only the values 1, 2 and 3 select a recording. Any other value, including 0,
 					// makes a click play nothing and leaves the current clip as it is.
@@ -136,6 +137,7 @@ public class dataTarget : MonoBehaviour
 			if (name == "Andres_Bonifacio"){
 				// Follows the same pattern as the Jose_Rizal branch, with only the clip names and
 				// biography changed.
+				ButtonAction.GetComponent<Button>().onClick.RemoveAllListeners();
 				ButtonAction.GetComponent<Button>().onClick.AddListener(delegate { 
 					if(SoundChanges.bilang == 1){
 						playSound("sounds/AndresBonifacio1");
@@ -157,6 +159,7 @@ public class dataTarget : MonoBehaviour
 			if (name == "Emilio_Aguinaldo"){
 				// The recording choice is read at click time, the same way as in the other
 				// branches.
+				ButtonAction.GetComponent<Button>().onClick.RemoveAllListeners();
 				ButtonAction.GetComponent<Button>().onClick.AddListener(delegate { 
 					if(SoundChanges.bilang == 1){
 						playSound("sounds/EmilioAguinaldo1");
@@ -175,6 +178,7 @@ public class dataTarget : MonoBehaviour
 			}
 
 			if (name == "Apolinario_Mabini"){
+				ButtonAction.GetComponent<Button>().onClick.RemoveAllListeners();
 				ButtonAction.GetComponent<Button>().onClick.AddListener(delegate { 
 					if(SoundChanges.bilang == 1){
 						playSound("sounds/ApolinarioMabini1");
@@ -191,6 +195,7 @@ public class dataTarget : MonoBehaviour
 			}
 
 			if (name == "Juan_Luna"){
+				ButtonAction.GetComponent<Button>().onClick.RemoveAllListeners();
 				ButtonAction.GetComponent<Button>().onClick.AddListener(delegate { 
 					if(SoundChanges.bilang == 1){
 						playSound("sounds/JuanLuna1");
@@ -207,6 +212,7 @@ public class dataTarget : MonoBehaviour
 			}
 
 			if (name == "Marcelo_H_Del_Pilar"){
+				ButtonAction.GetComponent<Button>().onClick.RemoveAllListeners();
 				ButtonAction.GetComponent<Button>().onClick.AddListener(delegate { 
 					if(SoundChanges.bilang == 1){
 						// The first recording for this hero is named MarceloDelPilar1A, not
@@ -228,6 +234,7 @@ public class dataTarget : MonoBehaviour
 			}
 
 			if (name == "Antonio_Luna"){
+				ButtonAction.GetComponent<Button>().onClick.RemoveAllListeners();
 				ButtonAction.GetComponent<Button>().onClick.AddListener(delegate { 
 					if(SoundChanges.bilang == 1){
 						playSound("sounds/AntonioLuna1");
@@ -244,6 +251,7 @@ public class dataTarget : MonoBehaviour
 			}
 
 			if (name == "Melchora_Aquino"){
+				ButtonAction.GetComponent<Button>().onClick.RemoveAllListeners();
 				ButtonAction.GetComponent<Button>().onClick.AddListener(delegate { 
 					if(SoundChanges.bilang == 1){
 						playSound("sounds/MelchoraAquino1");
@@ -260,6 +268,7 @@ public class dataTarget : MonoBehaviour
 			}
 
 			if (name == "Gabriela_Silang"){
+				ButtonAction.GetComponent<Button>().onClick.RemoveAllListeners();
 				ButtonAction.GetComponent<Button>().onClick.AddListener(delegate { 
 					if(SoundChanges.bilang == 1){
 						playSound("sounds/GabrielaSilang1");

@@ -65,6 +65,10 @@ public class DataTargetTests
 	{
 		foreach (string[] hero in clips)
 		{
+			// A hero in view for two frames leaves one listener: what was added before the second is gone.
+			bool earlierListenerRan = false;
+			scene.Show(hero[0]);
+			scene.Button.onClick.AddListener(() => earlierListenerRan = true);
 			scene.Show(hero[0]);
 			for (int choice = 1; choice <= 3; choice++)
 			{
@@ -73,6 +77,7 @@ public class DataTargetTests
 				Assert.Equal(hero[choice + 1], scene.Playing);
 				Assert.False(scene.Target.soundTarget.loop);
 			}
+			Assert.False(earlierListenerRan);
 		}
 		SoundChanges.bilang = 0;
 		scene.Click();
