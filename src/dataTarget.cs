@@ -293,11 +293,11 @@ public class dataTarget : MonoBehaviour
 	/// Calling it again replaces whatever clip is playing and starts the new one from the
 	/// beginning.
 	/// </summary>
-	private void playSound(string ss ){ 
+	private void playSound(string path ){ 
 			// Resources.Load returns null when nothing exists at the path, and the cast passes
 			// that null through. If an asset at the path exists but is not an AudioClip, the
 			// explicit cast throws InvalidCastException.
-			clipTarget = (AudioClip)Resources.Load(ss);
+			clipTarget = (AudioClip)Resources.Load(path);
 			soundTarget.clip = clipTarget;
 			// Narration plays once and then stops rather than repeating.
 			soundTarget.loop = false;
