@@ -8,7 +8,7 @@ using Xunit;
 // One class, so that the tests, which share dataTarget's and SoundChanges' static fields, run one at a time.
 public class DataTargetTests
 {
-	static readonly string[][] clips =
+	static readonly string[][] heroes =
 	{
 		new[] { "Jose_Rizal", "DR. JOSE RIZAL", "JoseRizal1", "JoseRizal2", "JoseRizal3" },
 		new[] { "Andres_Bonifacio", "ANDRES BONIFACIO de CASTRO", "AndresBonifacio1", "AndresBonifacio2", "AndresBonifacio3" },
@@ -50,7 +50,7 @@ public class DataTargetTests
 	[Fact]
 	public void EachHeroGetsItsOwnBiographyAndAnUnknownNameLeavesItAsItWas()
 	{
-		foreach (string[] hero in clips)
+		foreach (string[] hero in heroes)
 		{
 			scene.Show(hero[0]);
 			Assert.Equal(hero[1], scene.Description.text.Split('\n')[0]);
@@ -63,7 +63,7 @@ public class DataTargetTests
 	[Fact]
 	public void AClickPlaysTheChosenRecordingOfTheRecognisedHero()
 	{
-		foreach (string[] hero in clips)
+		foreach (string[] hero in heroes)
 		{
 			// A hero in view for two frames leaves one listener: what was added before the second is gone.
 			bool earlierListenerRan = false;
